@@ -1,0 +1,51 @@
+using System;
+using Resto.Front.Api;
+using Serilog.Core;
+using Serilog.Events;
+
+
+namespace Plugin.Extension.LogEventSinks
+{
+    public class IikoSink : ILogEventSink
+    {
+        private readonly IFormatProvider _formatProvider;
+
+        
+        public IikoSink(IFormatProvider formatProvider)
+        {
+            _formatProvider = formatProvider;
+        }
+        
+        
+        public void Emit(LogEvent logEvent)
+        {
+            var message = logEvent.RenderMessage(_formatProvider);
+            // Errors that carry an exception are passed to the host log with it attached; errors
+            // without one use the message-only overload.
+            var isWarn = logEvent.Level == LogEventLevel.Error
+                         && logEvent.Exception != null;
+
+            if (isWarn)
+            {
+                PluginContext.Log.Error(message, logEvent.Exception);
+                return;
+            }
+
+            if (logEvent.Level == LogEventLevel.Error)
+            {
+                PluginContext.Log.Error(message);
+                return;
+            }
+
+            if (logEvent.Level == LogEventLevel.Information)
+            {
+                PluginContext.Log.Info(message);
+                return;
+            }
+            
+            // Every level other than Error and Information, including Verbose, Debug, Warning and
+            // Fatal, reaches the host log as a warning.
+            PluginContext.Log.Warn(message);
+        }
+    }
+}
