@@ -35,10 +35,10 @@ namespace Plugin.Extension.Tests
                 log.Verbose("verbose");
                 log.Debug("debug");
                 log.Warning("warning");
-                log.Fatal("fatal");
+                log.Fatal(new Exception("halt"), "fatal");
             });
 
-            Assert.Equal(new[] { "ERROR with boom", "ERROR without", "INFO info", "WARN verbose", "WARN debug", "WARN warning", "WARN fatal" }, lines);
+            Assert.Equal(new[] { "ERROR with boom", "ERROR without", "INFO info", "WARN verbose", "WARN debug", "WARN warning", "ERROR fatal halt" }, lines);
         }
 
         [Fact]

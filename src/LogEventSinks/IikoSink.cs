@@ -20,9 +20,9 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             var message = logEvent.RenderMessage(_formatProvider);
-            // Errors that carry an exception are passed to the host log with it attached; errors
-            // without one use the message-only overload.
-            var isWarn = logEvent.Level == LogEventLevel.Error
+            // Errors and fatal events that carry an exception are passed to the host log with it
+            // attached; those without one use the message-only overload.
+            var isWarn = logEvent.Level >= LogEventLevel.Error
                          && logEvent.Exception != null;
 
             if (isWarn)
@@ -31,7 +31,7 @@ namespace Plugin.Extension.LogEventSinks
                 return;
             }
 
-            if (logEvent.Level == LogEventLevel.Error)
+            if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
                 return;
@@ -43,8 +43,7 @@ namespace Plugin.Extension.LogEventSinks
                 return;
             }
             
-            // Every level other than Error and Information, including Verbose, Debug, Warning and
-            // Fatal, reaches the host log as a warning.
+            // Verbose, Debug and Warning reach the host log as a warning.
             PluginContext.Log.Warn(message);
         }
     }
