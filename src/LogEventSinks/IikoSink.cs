@@ -22,10 +22,10 @@ namespace Plugin.Extension.LogEventSinks
             var message = logEvent.RenderMessage(_formatProvider);
             // Errors and fatal events that carry an exception are passed to the host log with it
             // attached; those without one use the message-only overload.
-            var isWarn = logEvent.Level >= LogEventLevel.Error
+            var isErrorWithException = logEvent.Level >= LogEventLevel.Error
                          && logEvent.Exception != null;
 
-            if (isWarn)
+            if (isErrorWithException)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
                 return;
